@@ -5,11 +5,6 @@ public class SetupCullingDistances : UnityEngine.MonoBehaviour
 	public float	far	= 13;
 	
 	
-	public	SetupCullingDistances	()
-	{
-	}
-	
-	
 	private void	Start	()
 	{
 		var distances	= new float[32];
